@@ -97,6 +97,7 @@ namespace ZalriLor
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.exitToolStripMenuItem.Text = "&Exit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // helpToolStripMenuItem
             // 

@@ -42,6 +42,8 @@ namespace ZalriLor
             backgroundWorker1.RunWorkerCompleted += new
               RunWorkerCompletedEventHandler
               (backgroundWorker1_RunWorkerCompleted2);
+            txtFileSize.GotFocus += new EventHandler(txtFileSize_GotFocus);
+            txtNoRecords.GotFocus += new EventHandler(txtNoRecords_GotFocus);
 
             // Selecting index 0 raises SelectedIndexChanged and sets selectedEncoding to "Auto".
             // This step works before the list is filled because index 0 needs no lookup.
@@ -364,6 +366,9 @@ namespace ZalriLor
                 txtFileSize.ForeColor = Color.Gray;
                 txtOriginalFile.ForeColor = Color.Gray;
                 chkFileSize.Checked = true;
+                // After a split by size the box is already checked and no event fires, so the
+                // handler is called to show the size box with its placeholder.
+                chkFileSize_CheckedChanged(chkFileSize, EventArgs.Empty);
                 chkExportToOriginalDirectory.Checked = true;
 
                 cmbEncodings.SelectedIndex = 0;
@@ -749,6 +754,7 @@ namespace ZalriLor
             encodingsList.Add("unicodeFFFE - Unicode (Big endian)" + "****" + "1201");
             encodingsList.Add("us-ascii - US-ASCII" + "****" + "20127");
             encodingsList.Add("utf-16 - Unicode" + "****" + "1200");
+            encodingsList.Add("utf-16 - Unicode (UTF-16)" + "****" + "1200");
             encodingsList.Add("utf-32 - Unicode (UTF-32)" + "****" + "12000");
             encodingsList.Add("utf-32BE - Unicode (UTF-32 Big endian)" + "****" + "12001");
             encodingsList.Add("utf-7 - Unicode (UTF-7)" + "****" + "65000");
