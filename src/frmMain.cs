@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Text;
 using System.ComponentModel;
+using System.Globalization;
 
 namespace ZalriLor
 {
@@ -330,15 +331,19 @@ namespace ZalriLor
         }
 
         /// <summary>
-        /// The split runs in backgroundWorker1_DoWork2 on a worker thread. The completion handler
+        /// The split runs in backgroundWorker1_DoWork2 on a worker thread, which gets the text of the
+        /// input boxes as its argument. A click while a split runs is ignored. The completion handler
         /// resets the form only when allOK is still true.
         /// </summary>
         private void btnSplitFile_Click(object sender, EventArgs e)
         {
             backgroundWorker1.WorkerSupportsCancellation = true;
+
+            if (backgroundWorker1.IsBusy)
+                return;
            
             // Run the BackgroundWorker.
-            backgroundWorker1.RunWorkerAsync();
+            backgroundWorker1.RunWorkerAsync(new string[] { txtOriginalFile.Text, txtFileSize.Text, txtNoRecords.Text, txtExportFolder.Text });
 
             allOK = true;
 
@@ -346,13 +351,19 @@ namespace ZalriLor
 
         /// <summary>
         /// Runs after DoWork returns. Each validation failure has already shown its own message and
-        /// set allOK to false, so only a completed split shows the success message and resets the
-        /// inputs.
+        /// set allOK to false, and an exception thrown in DoWork is shown here and does the same, so
+        /// only a completed split shows the success message and resets the inputs.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted2(
         object sender, RunWorkerCompletedEventArgs e)
         {
             backgroundWorker1.CancelAsync();
+
+            if (e.Error != null)
+            {
+                MessageBox.Show(null, e.Error.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                allOK = false;
+            }
 
             if (allOK)
             {
@@ -381,10 +392,17 @@ namespace ZalriLor
         // potentially time-consuming work is done.
         private void backgroundWorker1_DoWork2(object sender, DoWorkEventArgs e)
         {
+            // The worker thread may not read the controls, so btnSplitFile_Click hands on their text.
+            string[] inputs = (string[])e.Argument;
+            string sOriginalFile = inputs[0], sFileSize = inputs[1], sNoRecords = inputs[2], sExportFolder = inputs[3];
+            StreamReader sr = null;
+            StreamWriter sw = null;
 
+            try
+            {
                 // Error Checking //
 
-                if (txtOriginalFile.Text.Equals("You can also enter or drag and drop a file here") || txtOriginalFile.Text.Length == 0)
+                if (sOriginalFile.Equals("You can also enter or drag and drop a file here") || sOriginalFile.Length == 0)
                 {
                     MessageBox.Show(null, "Please select the file to be split.", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     allOK = false;
@@ -394,23 +412,23 @@ namespace ZalriLor
                 // File size
                 if (blSplitFileSize)
                 {
-                    if (txtFileSize.Text.Equals("Size of files (MB)") || txtFileSize.Text.Length == 0)
+                    if (sFileSize.Equals("Size of files (MB)") || sFileSize.Length == 0)
                     {
                         MessageBox.Show(null, "You need to specify the size for the chunk files.", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         allOK = false;
                         return;
                     }
 
-                    // Only a dot is accepted as the decimal point, because the value is later
-                    // parsed with float.Parse.
-                    if (txtFileSize.Text.Contains(","))
+                    // Only a dot is accepted as the decimal point, because the value is parsed with
+                    // the invariant culture.
+                    if (sFileSize.Contains(","))
                     {
                         MessageBox.Show(null, "You are not allowed to use comma as a decimal point. Please use . (dot).", "Error Message - File Size", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         allOK = false;
                         return;
                     }
 
-                    if (txtFileSize.Text.Trim().Equals(""))
+                    if (sFileSize.Trim().Equals(""))
                     {
                         MessageBox.Show(null, "Please enter size of chunk files.", "Error Message - File Size", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         allOK = false;
@@ -418,9 +436,8 @@ namespace ZalriLor
                     }
 
 
-                    // Only the exact text "0" is rejected here. A value such as "0.0" or "00"
-                    // passes this check.
-                    if (txtFileSize.Text.Trim().Equals("0"))
+                    // Any size of 0 or less, such as "0.0", is rejected here.
+                    if (float.Parse(sFileSize, CultureInfo.InvariantCulture) <= 0)
                     {
                         MessageBox.Show(null, "Invalid size specified. You cannot set size 0.", "Error Message - File Size", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         allOK = false;
@@ -430,14 +447,14 @@ namespace ZalriLor
                 }
                 else
                 {
-                    if (txtNoRecords.Text.Equals("No. of records per chunk") || txtNoRecords.Text.Length == 0)
+                    if (sNoRecords.Equals("No. of records per chunk") || sNoRecords.Length == 0)
                     {
                         MessageBox.Show(null, "You need to specify the number of records for the chunk files.", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         allOK = false;
                         return;
                     }
 
-                    if (txtNoRecords.Text.Contains(","))
+                    if (sNoRecords.Contains(","))
                     {
                         MessageBox.Show(null, "You are not allowed to use comma as a decimal point. Please use . (dot).", "Error Message - No. of Records", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         allOK = false;
@@ -446,14 +463,14 @@ namespace ZalriLor
 
                     // The record count is parsed with int.Parse, so fractional values are refused
                     // up front.
-                    if (txtNoRecords.Text.Contains("."))
+                    if (sNoRecords.Contains("."))
                     {
                         MessageBox.Show(null, "You can only use an integer.", "Error Message - No. of Records", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         allOK = false;
                         return;
                     }
 
-                    if (txtNoRecords.Text.Trim().Equals(""))
+                    if (sNoRecords.Trim().Equals(""))
                     {
                         MessageBox.Show(null, "Please enter number of records.", "Error Message - No. of Records", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         allOK = false;
@@ -461,7 +478,7 @@ namespace ZalriLor
                     }
 
 
-                    if (txtNoRecords.Text.Trim().Equals("0"))
+                    if (int.Parse(sNoRecords) == 0)
                     {
                         MessageBox.Show(null, "Invalid size specified. You cannot set size 0.", "Error Message - No. of Records", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         allOK = false;
@@ -471,7 +488,7 @@ namespace ZalriLor
                 }
 
                 // Exports
-                if (!blExportOriginalFolder && txtExportFolder.Text.Length == 0)
+                if (!blExportOriginalFolder && sExportFolder.Length == 0)
                 {
                     MessageBox.Show(null, "Please select the output folder.", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     allOK = false;
@@ -491,12 +508,11 @@ namespace ZalriLor
                 }
 
 
-                StreamReader sr = new StreamReader(txtOriginalFile.Text, sourceEncoding);
+                sr = new StreamReader(sOriginalFile, sourceEncoding);
                 // Chunks are written in the same encoding the source is read with.
                 Encoding destinationEncoding = sourceEncoding;
 
 
-                StreamWriter sw;
                 string txtTemp = "";
 
                 int iSequentialNumber = 1;
@@ -515,7 +531,7 @@ namespace ZalriLor
                     // name, with no separator. For example, "data.csv" gives "data.csv1",
                     // "data.csv2" and so on, either beside the source or in the chosen export
                     // folder.
-                    string sDestinationFile = (blExportOriginalFolder ? txtOriginalFile.Text : Path.Combine(txtExportFolder.Text, Path.GetFileName(txtOriginalFile.Text))) + iSequentialNumber;
+                    string sDestinationFile = (blExportOriginalFolder ? sOriginalFile : Path.Combine(sExportFolder, Path.GetFileName(sOriginalFile))) + iSequentialNumber;
                     
 
                     // The first line of a chunk always goes into a fresh file. Passing false as
@@ -531,7 +547,7 @@ namespace ZalriLor
                         if (sr.EndOfStream)
                             sw.Write(txtTemp);
                         else
-                            if (!blSplitFileSize && int.Parse(txtNoRecords.Text) == 1)
+                            if (!blSplitFileSize && int.Parse(sNoRecords) == 1)
                                 sw.Write(txtTemp);
                             else
                                 sw.WriteLine(txtTemp);
@@ -540,7 +556,7 @@ namespace ZalriLor
                         // With one record per chunk, the next line always needs a new file. The
                         // else branch below is then never reached, so the modulo test there never
                         // has to handle this case.
-                        if (!blSplitFileSize && int.Parse(txtNoRecords.Text) == 1)
+                        if (!blSplitFileSize && int.Parse(sNoRecords) == 1)
                         {
                             iSequentialNumber++;
                             blCreateNewFile = true;
@@ -556,7 +572,7 @@ namespace ZalriLor
                             // as its last line, and the next line starts a new file. A chunk can
                             // therefore exceed the limit by up to one line.
                             FileInfo fileSize = new FileInfo(sDestinationFile);
-                            float floatFileSize = float.Parse(txtFileSize.Text);
+                            float floatFileSize = float.Parse(sFileSize, CultureInfo.InvariantCulture);
                             // Converts megabytes to bytes. For example, 2.5 MB becomes 2.5 *
                             // 1048576 = 2621440 bytes.
                             floatFileSize = floatFileSize * float.Parse("1048576");
@@ -579,7 +595,7 @@ namespace ZalriLor
                         {
                             // iRecordLoop counts lines across the whole source, not within the
                             // current chunk.
-                            int iNoRecords = int.Parse(txtNoRecords.Text);
+                            int iNoRecords = int.Parse(sNoRecords);
 
                             // When the running line count is a multiple of the chunk size, this
                             // line closes the chunk. For example, with 3 records per chunk, lines
@@ -616,7 +632,15 @@ namespace ZalriLor
                 }
 
                 sr.Close();
-            
+            }
+            finally
+            {
+                // After an exception the reader and the current chunk's writer are still open.
+                if (sw != null)
+                    sw.Close();
+                if (sr != null)
+                    sr.Close();
+            }
         }
 
         private void clearText()

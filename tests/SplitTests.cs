@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -44,6 +45,8 @@ namespace ZalriLor.Tests
                 window.Get<TextBox>("txtOriginalFile").Text = source;
                 window.Get<CheckBox>("chkNoRecords").Checked = true;
                 window.Get<TextBox>("txtNoRecords").Text = "3";
+                // A second click while the first split runs is ignored.
+                window.Get<Button>("btnSplitFile").PerformClick();
                 window.Split();
 
                 Assert.Equal(new[] { "Split File" }, window.Captions);
@@ -54,15 +57,19 @@ namespace ZalriLor.Tests
             Assert.Equal(lines[6], File.ReadAllText(source + "3"));
         }
 
-        [Fact]
-        public void SplitBySize_ClosesEachChunkOnceItReachesTheSizeAndResetsTheSizeBox()
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("de-DE")]   // a comma as the decimal separator
+        public void SplitBySize_ClosesEachChunkOnceItReachesTheSizeAndResetsTheSizeBox(string culture)
         {
             string[] lines = WriteSource(1000, Encoding.ASCII);
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo(culture);
             using (MainWindow window = new MainWindow())
             {
                 window.Get<TextBox>("txtOriginalFile").Text = source;
                 window.Get<TextBox>("txtFileSize").Text = "0.01";
                 window.Split();
+                CultureInfo.DefaultThreadCurrentCulture = null;
 
                 Assert.True(window.Get<TextBox>("txtFileSize").Visible);
                 Assert.Equal("Size of files (MB)", window.Get<TextBox>("txtFileSize").Text);
@@ -117,6 +124,7 @@ namespace ZalriLor.Tests
         [InlineData(false, false, "1", false)]   // no file
         [InlineData(true, false, "0,5", false)]  // comma in the size
         [InlineData(true, false, "0", false)]    // size 0
+        [InlineData(true, false, "abc", false)]  // non-numeric size
         [InlineData(true, true, "1.5", false)]   // fractional record count
         [InlineData(true, true, "2", true)]      // no output folder
         public void InvalidInput_ShowsAnErrorAndWritesNoChunk(bool withFile, bool byRecords, string amount, bool toFolder)
