@@ -39,10 +39,10 @@ namespace ZalriLor
 
             // add event listeners
             backgroundWorker1.DoWork += new
-                DoWorkEventHandler(backgroundWorker1_DoWork2);
+                DoWorkEventHandler(backgroundWorker1_DoWork);
             backgroundWorker1.RunWorkerCompleted += new
               RunWorkerCompletedEventHandler
-              (backgroundWorker1_RunWorkerCompleted2);
+              (backgroundWorker1_RunWorkerCompleted);
             txtFileSize.GotFocus += new EventHandler(txtFileSize_GotFocus);
             txtNoRecords.GotFocus += new EventHandler(txtNoRecords_GotFocus);
 
@@ -331,7 +331,7 @@ namespace ZalriLor
         }
 
         /// <summary>
-        /// The split runs in backgroundWorker1_DoWork2 on a worker thread, which gets the text of the
+        /// The split runs in backgroundWorker1_DoWork on a worker thread, which gets the text of the
         /// input boxes as its argument. A click while a split runs is ignored. The completion handler
         /// resets the form only when allOK is still true.
         /// </summary>
@@ -354,7 +354,7 @@ namespace ZalriLor
         /// set allOK to false, and an exception thrown in DoWork is shown here and does the same, so
         /// only a completed split shows the success message and resets the inputs.
         /// </summary>
-        private void backgroundWorker1_RunWorkerCompleted2(
+        private void backgroundWorker1_RunWorkerCompleted(
         object sender, RunWorkerCompletedEventArgs e)
         {
             backgroundWorker1.CancelAsync();
@@ -390,7 +390,7 @@ namespace ZalriLor
 
         // This event handler is where the actual,
         // potentially time-consuming work is done.
-        private void backgroundWorker1_DoWork2(object sender, DoWorkEventArgs e)
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             // The worker thread may not read the controls, so btnSplitFile_Click hands on their text.
             string[] inputs = (string[])e.Argument;
