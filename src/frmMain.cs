@@ -519,7 +519,7 @@ namespace ZalriLor
                 bool blCreateNewFile = true;
 
                 int iRecordLoop = 1;
-                bool endOfFile = false;
+                bool writeLineBreak = false;
                 
                 // Splits the source line by line. Every line reopens its chunk file and closes it
                 // again before the next line is read, so the size check below always sees the
@@ -577,19 +577,19 @@ namespace ZalriLor
                             // 1048576 = 2621440 bytes.
                             floatFileSize = floatFileSize * float.Parse("1048576");
 
-                            // When this is true, the line is the chunk's last, so endOfFile is set
-                            // to false and the line is written without a break.
+                            // When this is true, the line is the chunk's last, so it is written
+                            // without a line break.
                             if (fileSize.Length >= floatFileSize)
                             {
                                 iSequentialNumber++;
                                 blCreateNewFile = true;
-                                endOfFile = false;
+                                writeLineBreak = false;
                             }
                             else
                                 if (sr.EndOfStream)
-                                    endOfFile = false;
+                                    writeLineBreak = false;
                                 else
-                                    endOfFile = true;
+                                    writeLineBreak = true;
                         }
                         else
                         {
@@ -605,21 +605,21 @@ namespace ZalriLor
                             {
                                 iSequentialNumber++;
                                 blCreateNewFile = true;
-                                endOfFile = false;
+                                writeLineBreak = false;
                             }
                             else
                                 if (sr.EndOfStream)
-                                    endOfFile = false;
+                                    writeLineBreak = false;
                                 else
-                                    endOfFile = true;
+                                    writeLineBreak = true;
                         }
 
                         // open exisitng file
                         sw = new StreamWriter(sDestinationFile, true, destinationEncoding);
 
-                        // endOfFile is true only when the chunk continues and more input remains,
-                        // so it means "write a line break".
-                        if (endOfFile)
+                        // A line break is written only when the chunk continues and more input
+                        // remains.
+                        if (writeLineBreak)
                             sw.WriteLine(txtTemp);
                         else
                             sw.Write(txtTemp);
@@ -678,8 +678,8 @@ namespace ZalriLor
                         // Takes everything after the "****" separator as the code page. For
                         // example, "utf-8 - Unicode (UTF-8)****65001" yields "65001", which is
                         // later passed to int.Parse.
-                        string sqlCode = val.Substring(val.IndexOf("****") + 4, val.Length - val.IndexOf("****") - 4);
-                        selectedEncoding = sqlCode;
+                        string codePage = val.Substring(val.IndexOf("****") + 4, val.Length - val.IndexOf("****") - 4);
+                        selectedEncoding = codePage;
                         break;
                     }
                 }
