@@ -198,8 +198,6 @@ namespace ZalriLor
         /// </summary>
         private void txtOriginalFile_DragDrop(object sender, DragEventArgs e)
         {
-            Object obj = (Object)e.Data.GetData(typeof(string));
-
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
 
             if (files.Length > 1)
@@ -210,7 +208,7 @@ namespace ZalriLor
 
             txtOriginalFile.ForeColor = Color.Black;
             // The path is taken as dropped. Its existence is not checked here.
-            txtOriginalFile.Text = files.GetValue(0).ToString();
+            txtOriginalFile.Text = files[0];
         }
 
         private void txtOriginalFile_DragOver(object sender, DragEventArgs e)
@@ -575,7 +573,7 @@ namespace ZalriLor
                             float floatFileSize = float.Parse(sFileSize, CultureInfo.InvariantCulture);
                             // Converts megabytes to bytes. For example, 2.5 MB becomes 2.5 *
                             // 1048576 = 2621440 bytes.
-                            floatFileSize = floatFileSize * float.Parse("1048576");
+                            floatFileSize = floatFileSize * 1048576;
 
                             // When this is true, the line is the chunk's last, so it is written
                             // without a line break.
